@@ -7,9 +7,12 @@ namespace Services;
 public class SettingsOpener : ISettingsOpener
 {
     /// <summary>
-    /// The body is empty, so calling this opens nothing.
+    /// Opens the phone's mobile data settings.
     /// </summary>
     public void OpenDataSettings()
     {
+        var intent = new Intent(Settings.ActionDataRoamingSettings);
+        intent.AddFlags(ActivityFlags.NewTask);
+        Android.App.Application.Context.StartActivity(intent);
     }
 }

@@ -64,7 +64,7 @@ namespace Maui.Apps.FrameWork.Webview.ViewModels
             }
             else
             {
-                // When online, the retry goes to the view; with no subscriber nothing reloads.
+                // When online, the retry goes to the view, which reloads the page.
                 ReloadPage?.Invoke(this, new EventArgs());
             }
         }
